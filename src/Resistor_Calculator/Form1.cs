@@ -609,6 +609,7 @@ namespace Resistor_Calculator
                 //Unchecked the color code. Erase the color and make count decrement.
                 //Reset the tolerance and clear the tolerance box
                 count2--;
+                tolerance = 0;
                 // This erases the fourth band the same way SelectCol erases the others: background
                 // fill first, then the outline drawn again.
                 DrawCol4(Color.FromKnownColor(KnownColor.Control), true);
@@ -661,6 +662,7 @@ namespace Resistor_Calculator
                 //Unchecked the color code. Erase the color and make count decrement.
                 //Reset the tolerance and clear the tolerance box
                 count2--;
+                tolerance = 0;
                 DrawCol4(Color.FromKnownColor(KnownColor.Control), true);
                 DrawCol4(Color.Black, false);
                 tol1.Clear();
@@ -710,6 +712,7 @@ namespace Resistor_Calculator
                 //Unchecked the color code. Erase the color and make count decrement.
                 //Reset the tolerance and clear the tolerance box
                 count2--;
+                tolerance = 0;
                 DrawCol4(Color.FromKnownColor(KnownColor.Control), true);
                 DrawCol4(Color.Black, false);
                 tol1.Clear();

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace Resistor_Calculator
+{
+    public partial class AboutHelp : Form
+    {
+        public AboutHelp()
+        {
+            InitializeComponent();
+        }
+    }
+}
