@@ -13,7 +13,14 @@ namespace Resistor.Tests
 
         public void Dispose() => Ui.CloseAll();
 
-        Color Band(int x) => Ui.Pixel(Ui.Get<Control>(form, "ResistorDispBox"), x + 2, Ui.Get<Control>(form, "ResistorDispBox").Height / 2);
+        // The colour the user sees on the resistor's middle line, x pixels into "Visual Output".
+        Color Seen(int x)
+        {
+            var picture = Ui.Get<Control>(form, "ResistorDispBox");
+            return Ui.Pixel(picture, x, picture.Height / 2);
+        }
+
+        Color Band(int x) => Seen(x + 2);
 
         string Text(string box) => Ui.Get<Control>(form, box).Text;
 
@@ -26,9 +33,8 @@ namespace Resistor.Tests
             Assert.NotNull(form.Icon);
             Assert.NotNull(Ui.Get<PictureBox>(form, "AboutPB").Image);
             Assert.NotNull(Ui.Get<PictureBox>(form, "HelpPB").Image);
-            var box = Ui.Get<Control>(form, "ResistorDispBox");
-            Assert.Equal(Color.Black.ToArgb(), Ui.Pixel(box, 45, box.Height / 2).ToArgb());
-            Assert.Equal(Color.Black.ToArgb(), Ui.Pixel(box, 70, box.Height / 2).ToArgb());
+            Assert.Equal(Color.Black.ToArgb(), Seen(45).ToArgb());
+            Assert.Equal(Color.Black.ToArgb(), Seen(70).ToArgb());
         }
 
         [Fact]
