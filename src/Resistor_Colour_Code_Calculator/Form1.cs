@@ -294,6 +294,11 @@ namespace Resistor_calculator
 				ohms = ohms / 1000000;
 				this.Label5.Text = Conversions.ToString(ohms) + " M Ohms";
 			}
+			if (ohms >= 1000000000 & ohms <= 99999999999) {
+				//G ohms
+				ohms = ohms / 1000000000;
+				this.Label5.Text = Conversions.ToString(ohms) + " G Ohms";
+			}
 						
 			// Label5 is placed so that the value and Label6 sit as a pair near the middle of the
 			// form. Label6 is then put directly to its right, so Label5 must be sized and placed

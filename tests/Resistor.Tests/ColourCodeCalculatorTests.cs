@@ -69,6 +69,8 @@ namespace Resistor.Tests
         [InlineData("White", "White", "Yellow", "990 K Ohms")]
         [InlineData("Brown", "Black", "Green", "1 M Ohms")]
         [InlineData("White", "White", "Violet", "990 M Ohms")]
+        [InlineData("Brown", "Black", "Gray", "1 G Ohms")]
+        [InlineData("White", "White", "White", "99 G Ohms")]
         [InlineData("Yellow", "Violet", "Gold", "4.7 R Ohms")]
         [InlineData("Yellow", "Violet", "Silver", "0.47 R Ohms")]
         public void ValueIsScaledToItsUnit(string first, string second, string multiplier, string shown)
