@@ -35,19 +35,27 @@ namespace Resistor_Calculator
         {
             // The Graphics kept here is the one the DrawCol methods paint on later, so none of
             // them may run before this handler has run once.
+            g?.Dispose();
             g = ResistorDispBox.CreateGraphics();
+            p?.Dispose();
             p = new Pen(Color.Black, 2);
             g.DrawLine(p, new Point(30, ResistorDispBox.Height/2), new Point(60, ResistorDispBox.Height/2));
             // The body starts 60 px in and is Width-120 wide. With a width of 230 that is 110 px,
             // so it ends at x = 170, where the right lead begins.
             g.DrawRectangle(p, new Rectangle(60, (ResistorDispBox.Height/2)-20, ResistorDispBox.Width-120, 40));
             g.DrawLine(p, new Point(170, ResistorDispBox.Height/2), new Point(200, ResistorDispBox.Height/2));
-            // Only the empty black outlines of the four bands are drawn here. The chosen colours
-            // are kept in col1 to col3, not repainted.
+            // The black outlines of the four bands are drawn, then the chosen colours kept in
+            // col1 to col3 and the checked tolerance are filled in again.
             DrawCol1(Color.Black, false);
             DrawCol2(Color.Black, false);
             DrawCol3(Color.Black, false);
             DrawCol4(Color.Black, false);
+            if (col1 != "") DrawCol1(Color.FromName(col1), true);
+            if (col2 != "") DrawCol2(Color.FromName(col2), true);
+            if (col3 != "") DrawCol3(Color.FromName(col3), true);
+            if (Goldcheck.Checked) DrawCol4(Color.Gold, true);
+            if (Silvercheck.Checked) DrawCol4(Color.Silver, true);
+            if (NoColcheck.Checked) DrawCol4(Color.FromKnownColor(KnownColor.ButtonFace), true);
         }
 
         //Color method for each column of color code
@@ -58,6 +66,7 @@ namespace Resistor_Calculator
             // against y-20, height 40), so the black border stays visible around the colour.
             if (flag)
             {
+                sb?.Dispose();
                 sb = new SolidBrush(c);
                 // The first band sits at x = 70. The next two are 15 px further along each, at 85
                 // and 100.
@@ -65,6 +74,7 @@ namespace Resistor_Calculator
             }
             else
             {
+                p?.Dispose();
                 p = new Pen(c, 2);
                 g.DrawRectangle(p, new Rectangle(70, (ResistorDispBox.Height / 2) - 20, 5, 40));
             }
@@ -73,11 +83,13 @@ namespace Resistor_Calculator
         {
             if (flag)
             {
+                sb?.Dispose();
                 sb = new SolidBrush(c);
                 g.FillRectangle(sb, new Rectangle(85, (ResistorDispBox.Height / 2) - 19, 5, 38));
             }
             else
             {
+                p?.Dispose();
                 p = new Pen(c, 2);
                 g.DrawRectangle(p, new Rectangle(85, (ResistorDispBox.Height / 2) - 20, 5, 40));
             }
@@ -86,11 +98,13 @@ namespace Resistor_Calculator
         {
             if (flag)
             {
+                sb?.Dispose();
                 sb = new SolidBrush(c);
                 g.FillRectangle(sb, new Rectangle(100, (ResistorDispBox.Height / 2) - 19, 5, 38));
             }
             else
             {
+                p?.Dispose();
                 p = new Pen(c, 2);
                 g.DrawRectangle(p, new Rectangle(100, (ResistorDispBox.Height / 2) - 20, 5, 40));
             }
@@ -99,6 +113,7 @@ namespace Resistor_Calculator
         {
             if (flag)
             {
+                sb?.Dispose();
                 sb = new SolidBrush(c);
                 // The fourth band stands apart at x = 150 because it shows only a tolerance colour
                 // (Gold, Silver or No Color), never a digit.
@@ -106,6 +121,7 @@ namespace Resistor_Calculator
             }
             else
             {
+                p?.Dispose();
                 p = new Pen(c, 2);
                 g.DrawRectangle(p, new Rectangle(150, (ResistorDispBox.Height / 2) - 20, 5, 40));
             }

@@ -47,6 +47,8 @@ namespace Resistor.Tests
 
             Assert.Equal(new[] { "You cannot choose Orange for this Color" }, Ui.Click(form, "Orangecheck"));
             Assert.False(Checked("Orangecheck"));
+            Ui.Get<Control>(form, "ResistorDispBox").Refresh();
+            Assert.Equal(Color.Brown.ToArgb(), Band(70).ToArgb());
 
             Ui.Click(form, "Blackcheck");
             Assert.Equal(SystemColors.Control.ToArgb(), Band(85).ToArgb());
@@ -69,6 +71,8 @@ namespace Resistor.Tests
 
             Assert.Equal(new[] { "You cannot choose more than 4 Colors" }, Ui.Click(form, "NoColcheck"));
             Assert.False(Checked("NoColcheck"));
+            Ui.Get<Control>(form, "ResistorDispBox").Refresh();
+            Assert.Equal(Color.Silver.ToArgb(), Band(150).ToArgb());
 
             Ui.Click(form, "Silvercheck");
             Assert.Equal("", Text("tol1"));
@@ -101,9 +105,13 @@ namespace Resistor.Tests
         [Fact]
         public void UncheckingTheToleranceTakesItOutOfTheTotals()
         {
-            Ui.Click(form, "Browncheck", "Blackcheck", "Redcheck", "NoColcheck", "NoColcheck", "Calc");
-            Assert.Equal("1000 Ohm", Text("Tot1"));
-            Assert.Equal("1000 Ohm", Text("Tot2"));
+            Ui.Click(form, "Browncheck", "Blackcheck", "Redcheck");
+            foreach (var tolerance in new[] { "Goldcheck", "Silvercheck", "NoColcheck" })
+            {
+                Ui.Click(form, tolerance, tolerance, "Calc");
+                Assert.Equal("1000 Ohm", Text("Tot1"));
+                Assert.Equal("1000 Ohm", Text("Tot2"));
+            }
         }
 
         [Theory]
