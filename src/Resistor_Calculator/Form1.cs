@@ -744,6 +744,8 @@ namespace Resistor_Calculator
             {
                 //Find Ohm value and multiplier using finvalue method.
                 OHMvalue = FindValue(col1) + FindValue(col2);
+                // A digit band left empty gives a single digit; that is a missing colour too.
+                if (OHMvalue.Length != 2) throw new FormatException();
                 multiplier = FindValue(col3);
 
                 //Convert the ohm value string to double

@@ -100,6 +100,10 @@ namespace Resistor.Tests
             Ui.Click(form, "Browncheck", "Blackcheck");
             Assert.Equal(new[] { "Please Check the Selected Colors" }, Ui.Click(form, "Calc"));
             Assert.Equal("", Text("ohm1"));
+
+            Ui.Click(form, "Redcheck", "Browncheck");
+            Assert.Equal(new[] { "Please Check the Selected Colors" }, Ui.Click(form, "Calc"));
+            Assert.Equal("", Text("ohm1"));
         }
 
         [Fact]
