@@ -754,9 +754,6 @@ namespace Resistor_Calculator
                 //Conver multiplier to double
                 double mul = Convert.ToDouble(multiplier);
 
-                //Convert tolerance to double
-                double tol = Convert.ToDouble(tolerance);
-
                 // For example, Brown, Black, Red gives 10 × 10^2 = 1000 ohm.
                 double ohm = OHM * Math.Pow(10, mul);
 
@@ -764,14 +761,14 @@ namespace Resistor_Calculator
                 ohm2.Text = ohm.ToString();
 
                 //Calculate the ohm value with tolerance
-                double tot = ohm + (ohm * (tol / 100));
+                double tot = ohm + (ohm * (tolerance / 100));
 
 
                 //Call the get size method which automatically puts the ohm value to k,M or G ohm
                 Tot1.Text = GetSize(tot);
 
                 //Calculate the ohm value with tolerance
-                double tot2 = ohm - (ohm * (tol / 100));
+                double tot2 = ohm - (ohm * (tolerance / 100));
 
 
                 //Call the get size method which automatically puts the ohm value to k,M or G ohm
